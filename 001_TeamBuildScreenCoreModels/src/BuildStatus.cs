@@ -1,0 +1,12 @@
+namespace TeamBuildScreen.Core.Models
+{
+    public enum BuildStatus
+    {
+        Failed,
+        Succeeded,
+        PartiallySucceeded,
+        Stopped,
+        NotStarted,
+        InProgress
+    }
+}
