@@ -1,0 +1,9 @@
+namespace TeamBuildScreen.Core.Models
+{
+    public interface IDomainProjectPicker
+    {
+        bool Show();
+
+        string TfsUri { get; }
+    }
+}
